@@ -59,9 +59,9 @@ namespace Magic_Image_Converter
             ay = fixed_ext.Split(new char[] { '.' });
 
 
-            // Only the height is compared, after truncating to int, so the rescale is skipped
-            // whenever the truncated output height equals the loaded height.
-            if ((int)OH != (int)HEIGHT)
+            // Width and height are each compared after truncating to int, so the rescale is skipped
+            // only when both truncated output sides equal the loaded ones.
+            if ((int)OW != (int)WIDTH || (int)OH != (int)HEIGHT)
                 dib = FreeImage.Rescale(dib, (int)OW, (int)OH, FREE_IMAGE_FILTER.FILTER_LANCZOS3);
 
 
