@@ -188,6 +188,14 @@ namespace Magic_Image_Converter
             // Overwrites the original in its own format, and the preview then reloads from disk.
             FreeImage.Save(getFormat(), dib, curARG, 0);
 
+            // A quarter turn swaps the sides, of the original and of the output size alike.
+            double side = WIDTH; WIDTH = HEIGHT; HEIGHT = side;
+            side = OW; OW = OH; OH = side;
+            lblWidth.Text = "Width: " + WIDTH;
+            lblHeight.Text = "Height: " + HEIGHT;
+            oh.Text = OH.ToString();
+            ow.Text = OW.ToString();
+
             pPreview.ImageLocation = curARG;
             pPreview.Refresh();
 

@@ -139,9 +139,16 @@ namespace Magic_Image_Converter.Tests
         {
             string path = Picture("cat.png", 40, 20, ImageFormat.Png);
             using (Form1 form = Open(path))
+            {
                 Click(form, "btnRotate");
+                Assert.Equal("Width: 20", form.Controls["lblWidth"].Text);
+                Scroll(form, 5);
+                Click(form, "btnBMP");
+            }
             using (Bitmap written = Read(path, ImageFormat.Png))
                 Assert.Equal(new Size(20, 40), written.Size);
+            using (Bitmap written = Read(Path.ChangeExtension(path, "bmp"), ImageFormat.Bmp))
+                Assert.Equal(new Size(10, 20), written.Size);
         }
 
         [Fact]
