@@ -67,7 +67,7 @@ namespace Magic_Image_Converter
 
             // Swaps the last extension for the new one, e.g. C:\pics\cat.jpeg becomes
             // C:\pics\cat.png.
-            String target = curARG.Replace("." + ay[ay.Length - 1], "." + ext);
+            String target = Path.ChangeExtension(curARG, ext);
 
             bool Saved = FreeImage.Save(f, dib, target, (int) lsf);
 
