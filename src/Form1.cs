@@ -33,6 +33,7 @@ namespace Magic_Image_Converter
 
             lblWidth.Text += FreeImage.GetWidth(dib);
             lblHeight.Text += FreeImage.GetHeight(dib);
+            FreeImage.Unload(dib);
             oh.Text = OH.ToString();
             ow.Text = OW.ToString();
 
@@ -62,7 +63,11 @@ namespace Magic_Image_Converter
             // Width and height are each compared after truncating to int, so the rescale is skipped
             // only when both truncated output sides equal the loaded ones.
             if ((int)OW != (int)WIDTH || (int)OH != (int)HEIGHT)
-                dib = FreeImage.Rescale(dib, (int)OW, (int)OH, FREE_IMAGE_FILTER.FILTER_LANCZOS3);
+            {
+                uint scaled = FreeImage.Rescale(dib, (int)OW, (int)OH, FREE_IMAGE_FILTER.FILTER_LANCZOS3);
+                FreeImage.Unload(dib);
+                dib = scaled;
+            }
 
 
             // Swaps the last extension for the new one, e.g. C:\pics\cat.jpeg becomes
@@ -70,6 +75,7 @@ namespace Magic_Image_Converter
             String target = Path.ChangeExtension(curARG, ext);
 
             bool Saved = FreeImage.Save(f, dib, target, (int) lsf);
+            FreeImage.Unload(dib);
 
             // Deletes only after a successful save, and never when the target is the source itself
             // (compared case-insensitively), so a PNG converted to PNG keeps the file just
@@ -183,10 +189,12 @@ namespace Magic_Image_Converter
 
         private void btnRotate_Click(object sender, EventArgs e)
         {
-            uint dib = FreeImage.Load(getFormat(), curARG, 0);
-            dib = FreeImage.RotateClassic(dib, 90);
+            uint loaded = FreeImage.Load(getFormat(), curARG, 0);
+            uint dib = FreeImage.RotateClassic(loaded, 90);
+            FreeImage.Unload(loaded);
             // Overwrites the original in its own format, and the preview then reloads from disk.
             FreeImage.Save(getFormat(), dib, curARG, 0);
+            FreeImage.Unload(dib);
 
             // A quarter turn swaps the sides, of the original and of the output size alike.
             double side = WIDTH; WIDTH = HEIGHT; HEIGHT = side;
@@ -206,6 +214,7 @@ namespace Magic_Image_Converter
             uint dib = FreeImage.Load(getFormat(), curARG, 0);
             FreeImage.FlipHorizontal(dib);
             FreeImage.Save(getFormat(), dib, curARG, 0);
+            FreeImage.Unload(dib);
 
             pPreview.ImageLocation = curARG;
             pPreview.Refresh();

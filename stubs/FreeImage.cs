@@ -59,6 +59,9 @@ namespace FreeImageAPI
         private static extern bool FreeImage_Save(FREE_IMAGE_FORMAT fif, IntPtr dib, string filename, int flags);
 
         [DllImport(Library)]
+        private static extern void FreeImage_Unload(IntPtr dib);
+
+        [DllImport(Library)]
         private static extern uint FreeImage_GetWidth(IntPtr dib);
 
         [DllImport(Library)]
@@ -81,6 +84,14 @@ namespace FreeImageAPI
         public static bool Save(FREE_IMAGE_FORMAT fif, uint dib, string filename, int flags)
         {
             return FreeImage_Save(fif, ToBitmap(dib), filename, flags);
+        }
+
+        // Frees the native bitmap; its handle then stands for a null bitmap.
+        public static void Unload(uint dib)
+        {
+            FreeImage_Unload(ToBitmap(dib));
+            if (dib != 0)
+                bitmaps[(int)dib - 1] = IntPtr.Zero;
         }
 
         public static uint GetWidth(uint dib)
