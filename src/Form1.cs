@@ -51,15 +51,6 @@ namespace Magic_Image_Converter
         {
             uint dib = FreeImage.Load(getFormat(), curARG, 0);
 
-            String[] array = curARG.Split(new char[] { '\\' });
-            String FN = array[array.Length - 1];
-            String[] ay;
-
-            String fixed_ext = FN.ToString();
-
-            ay = fixed_ext.Split(new char[] { '.' });
-
-
             // Width and height are each compared after truncating to int, so the rescale is skipped
             // only when both truncated output sides equal the loaded ones.
             if ((int)OW != (int)WIDTH || (int)OH != (int)HEIGHT)
