@@ -82,19 +82,14 @@ namespace Magic_Image_Converter
 
         private FREE_IMAGE_FORMAT getFormat()
         {
-            String[] array = curARG.Split(new char[] { '\\' });
-            String FN = array[array.Length - 1];
-            String[] ay;
-
-
-            String fixed_ext = FN.ToString();
-
-            ay = fixed_ext.Split(new char[] { '.' });
+            String[] pathParts = curARG.Split(new char[] { '\\' });
+            String fileName = pathParts[pathParts.Length - 1];
+            String[] nameParts = fileName.Split(new char[] { '.' });
 
             // The switch has no default, so an unlisted extension is loaded as GIF.
             FREE_IMAGE_FORMAT ret = FREE_IMAGE_FORMAT.FIF_GIF;
 
-            switch (ay[ay.Length - 1].ToString().ToLower())
+            switch (nameParts[nameParts.Length - 1].ToLower())
             {
                 #region FORMATS
                 case "gif":
