@@ -22,8 +22,8 @@ namespace Magic_Image_Converter
         private void Form1_Load(object sender, EventArgs e)
         {
             uint dib = FreeImage.Load(getFormat(), curARG, 0);
-            WIDTH = (int)FreeImage.GetWidth(dib);
-            HEIGHT = (int)FreeImage.GetHeight(dib);
+            WIDTH = FreeImage.GetWidth(dib);
+            HEIGHT = FreeImage.GetHeight(dib);
 
 
             // The output size starts at the original size, so nothing is rescaled until the scroll
@@ -37,10 +37,8 @@ namespace Magic_Image_Converter
             oh.Text = OH.ToString();
             ow.Text = OW.ToString();
 
-            String[] sArr = curARG.Split(new char[] { '\\' });
-            String final = sArr[sArr.Length - 1];
-
-            lblPath.Text = final;
+            String[] pathParts = curARG.Split(new char[] { '\\' });
+            lblPath.Text = pathParts[pathParts.Length - 1];
 
             pPreview.ImageLocation = curARG;
             pPreview.Refresh();
